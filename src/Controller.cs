@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Controller : MonoBehaviour{
+	public float force;
+	public bool simulateAccelerometer;
 
 	public Controller(){
 		force = 1;
